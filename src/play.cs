@@ -5,8 +5,9 @@ public class play : MonoBehaviour {
 public bool paused;
 
 	void OnMouseUp () {
-    	// Clears only this component's flag; a pause component keeps its own.
+    	// Clears this component's flag and the scene's pause component's, so pause lets time run.
     	Time.timeScale = 1;
     	paused = false;
+    	FindObjectOfType<pause>().paused = false;
 	}
 }

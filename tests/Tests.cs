@@ -32,13 +32,19 @@ public class Tests {
 	}
 
 	[Fact]
-	public void PauseHoldsTheTimer () {
+	public void PauseHoldsTheTimerUntilPlayIsReleased () {
 		new pause();
+		var button = new play();
 		var clock = new timer { time = 10 };
 		Time.Frame(1);
 		Time.Frame(1);
 		Assert.Equal(0, Time.timeScale);
 		Assert.Equal(9, clock.time);
+		button.SendMessage("OnMouseUp");
+		Time.Frame(1);
+		Time.Frame(1);
+		Assert.Equal(1, Time.timeScale);
+		Assert.Equal(7, clock.time);
 	}
 
 	[Fact]
