@@ -1,5 +1,4 @@
-// Stand-in for the Unity engine, not the engine: no renderer, device or scene file. Scripts made with new join
-// the scene; Time.Frame plays a frame; Screen, Application and Input print what they are asked or hold what is set.
+// Stand-in for the Unity engine: it plays frames of a scene of scripts and prints what it is asked.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -44,9 +43,9 @@ namespace UnityEngine {
 	}
 
 	public class MonoBehaviour {
-		public static List<MonoBehaviour> scene = new List<MonoBehaviour>();
-		public Transform transform = new Transform();
-		public GUIText guiText = new GUIText();
+		public static List<MonoBehaviour> scene = new();
+		public Transform transform = new();
+		public GUIText guiText = new();
 		bool started;
 		IEnumerator coroutine;
 
@@ -56,14 +55,12 @@ namespace UnityEngine {
 
 		public void SendMessage (string name) {
 			var method = GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-			if (method != null && method.Invoke(this, null) is IEnumerator routine && routine.MoveNext()) coroutine = routine;
+			if (method?.Invoke(this, null) is IEnumerator routine && routine.MoveNext()) coroutine = routine;
 		}
 
 		internal void Frame () {
-			if (!started) {
-				started = true;
-				SendMessage("Start");
-			}
+			if (!started) SendMessage("Start");
+			started = true;
 			SendMessage("Update");
 			if (coroutine != null && Time.time >= ((WaitForSeconds)coroutine.Current).until && !coroutine.MoveNext()) coroutine = null;
 		}

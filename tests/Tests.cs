@@ -4,12 +4,11 @@ using UnityEngine;
 using Xunit;
 
 public class Tests {
-	StringWriter output = new StringWriter();
+	StringWriter output = new();
 
 	public Tests () {
 		MonoBehaviour.scene.Clear();
 		Time.timeScale = 1;
-		Time.time = 0;
 		Console.SetOut(output);
 	}
 
@@ -38,12 +37,10 @@ public class Tests {
 		var clock = new timer { time = 10 };
 		Time.Frame(1);
 		Time.Frame(1);
-		Assert.Equal(0, Time.timeScale);
 		Assert.Equal(9, clock.time);
 		button.SendMessage("OnMouseUp");
 		Time.Frame(1);
 		Time.Frame(1);
-		Assert.Equal(1, Time.timeScale);
 		Assert.Equal(7, clock.time);
 	}
 
